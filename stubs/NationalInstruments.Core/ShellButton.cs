@@ -1,0 +1,9 @@
+// Stand-in for the maker's NationalInstruments.Core, which no registry serves.
+using System.Windows.Controls;
+
+namespace NationalInstruments.Controls.Shell
+{
+    public class ShellButton : Button
+    {
+    }
+}
